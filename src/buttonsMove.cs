@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class buttonsMove : MonoBehaviour {
+	
+	public int id;
+public PlayerControl _player;
+	void Start(){
+	
+		_player=GameObject.FindGameObjectWithTag("Player").GetComponent<PlayerControl>();
+}
+	void OnClick(){
+
+		
+		if(id==1)
+	{
+_player.jumped();
+print("jump");
+}
+		else
+			_player.move=0;
+		
+	}
+	/// <summary>
+	/// Buttons 2 and 3 set walking speed while held; releasing goes through OnClick, which zeroes
+	/// it.
+	/// </summary>
+	void OnPress(){
+		if(id==2)
+			_player.move=0.5f;
+		else if(id==3)
+			_player.move=-0.5f;
+	}
+	void Update () {}
+}
