@@ -31,11 +31,11 @@ public static class Example {
 
 	public static void Frame(string line){
 		string[] words=line.Split(' ');
-		GameObject target=words.Length==2 ? GameObject.Find(words[0]) : null;
+		GameObject target=words.Length>1 ? GameObject.Find(words[0]) : null;
 		if(line=="Escape")
 			Input.keys.Add(KeyCode.Escape);
 		else if(target!=null)
-			target.SendMessage(words[1]);
+			target.SendMessage(words[1],words.Length<3||bool.Parse(words[2]));
 		foreach(GameObject o in GameObject.scene.ToArray())
 			o.SendMessage("Update");
 		Input.keys.Clear();

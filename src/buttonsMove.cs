@@ -21,14 +21,13 @@ print("jump");
 		
 	}
 	/// <summary>
-	/// Buttons 2 and 3 set walking speed while held; releasing goes through OnClick, which zeroes
-	/// it.
+	/// Buttons 2 and 3 set walking speed while held; releasing zeroes it.
 	/// </summary>
-	void OnPress(){
+	void OnPress(bool pressed){
 		if(id==2)
-			_player.move=0.5f;
+			_player.move=pressed?0.5f:0;
 		else if(id==3)
-			_player.move=-0.5f;
+			_player.move=pressed?-0.5f:0;
 	}
 	void Update () {}
 }

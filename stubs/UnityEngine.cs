@@ -38,11 +38,11 @@ namespace UnityEngine
 			return component;
 		}
 		public T GetComponent<T>() where T : Component{return (T)components.Find(c=>c is T);}
-		public void SendMessage(string methodName){
+		public void SendMessage(string methodName,object value=null){
 			foreach(Component component in components){
 				MethodInfo method=component.GetType().GetMethod(methodName,BindingFlags.Instance|BindingFlags.Public|BindingFlags.NonPublic);
 				if(method!=null)
-					method.Invoke(component,null);
+					method.Invoke(component,method.GetParameters().Length>0?new[]{value}:null);
 			}
 		}
 		public static GameObject Find(string name){return scene.Find(o=>o.name==name);}

@@ -26,7 +26,7 @@ public class Tests {
 		Example.Frame("Left OnPress");
 		Example.Frame("Jump OnClick");
 		Assert.Equal(new Vector2(-0.5f,5),body.velocity);
-		Example.Frame("Left OnClick");
+		Example.Frame("Left OnPress false");
 		Assert.Equal(0,body.velocity.x);
 	}
 }
